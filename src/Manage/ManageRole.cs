@@ -1,0 +1,11 @@
+namespace Model.Manage
+{
+    /// <summary>
+    /// Admin role, identified by Id.
+    /// </summary>
+    public class ManageRole
+    {
+        public int Id { get; set; }
+        public string RoleName { get; set; }
+    }
+}
